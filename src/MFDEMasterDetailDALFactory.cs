@@ -16,7 +16,7 @@ namespace Bralerio.AppServices.DataAccess.DALFactory.VMGold.MF
         /// null here is passed on as is, because nothing checks it.
         /// </summary>
         DataLib dataLib = null;
-        public MFDEMasterDetailDALFactory(Bralerio.Shared.DataAccess.DataLib dataLibrary)
+        public MFDEMasterDetailDALFactory(DataLib dataLibrary)
         {
             dataLib = dataLibrary;
         }
